@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SYSTEM_DESIGN.Tests
+{
+    // Drives the forms as a user does: clicks a button and answers the message boxes it opens.
+    static class Ui
+    {
+        // Runs action; each message box that opens meanwhile is answered with the next of answers
+        // (OK once they run out). Returns the texts of those message boxes, in order.
+        public static List<string> Answer(Action action, params DialogResult[] answers)
+        {
+            var texts = new List<string>();
+            var answered = new HashSet<Form>();
+            var next = new Queue<DialogResult>(answers);
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text == null || !box.Visible || !answered.Add(box)) continue;
+                        texts.Add((string)text.GetValue(box));
+                        box.DialogResult = next.Count > 0 ? next.Dequeue() : DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        public static List<string> Click(Form form, string button, params DialogResult[] answers)
+        {
+            return Answer(() => Find<Button>(form, button).PerformClick(), answers);
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        public static void CloseAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+        }
+    }
+}
