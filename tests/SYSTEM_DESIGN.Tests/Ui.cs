@@ -14,9 +14,9 @@ namespace SYSTEM_DESIGN.Tests
     {
         // Runs action; each message box that opens meanwhile is answered with the next of answers
         // (OK once they run out). Returns the texts of those message boxes, in order.
-        public static List<string> Answer(Action action, params DialogResult[] answers)
+        public static List<(string Caption, string Text)> Answer(Action action, params DialogResult[] answers)
         {
-            var texts = new List<string>();
+            var texts = new List<(string, string)>();
             var answered = new HashSet<Form>();
             var next = new Queue<DialogResult>(answers);
             using (var timer = new Timer { Interval = 50 })
@@ -27,7 +27,7 @@ namespace SYSTEM_DESIGN.Tests
                     {
                         FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         if (text == null || !box.Visible || !answered.Add(box)) continue;
-                        texts.Add((string)text.GetValue(box));
+                        texts.Add((box.Text, (string)text.GetValue(box)));
                         box.DialogResult = next.Count > 0 ? next.Dequeue() : DialogResult.OK;
                     }
                 };
@@ -37,7 +37,7 @@ namespace SYSTEM_DESIGN.Tests
             return texts;
         }
 
-        public static List<string> Click(Form form, string button, params DialogResult[] answers)
+        public static List<(string Caption, string Text)> Click(Form form, string button, params DialogResult[] answers)
         {
             return Answer(() => Find<Button>(form, button).PerformClick(), answers);
         }

@@ -14,7 +14,7 @@ namespace SYSTEM_DESIGN.Tests
             {
                 bool present = true;
                 control.Text = "";
-                Assert.Equal(new[] { control.Name + " is a required field." }, Ui.Answer(() => present = Validator.IsPresent(control)));
+                Assert.Equal(new[] { ("Entry Error", control.Name + " is a required field.") }, Ui.Answer(() => present = Validator.IsPresent(control)));
                 Assert.False(present);
                 control.Text = " ";
                 Assert.Empty(Ui.Answer(() => present = Validator.IsPresent(control)));

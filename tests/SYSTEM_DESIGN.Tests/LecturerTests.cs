@@ -1,0 +1,115 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using PayablesData;
+using Xunit;
+
+namespace SYSTEM_DESIGN.Tests
+{
+    public class LecturerTests
+    {
+        const string Email = "ada.obi@unn.example";
+        const string Select = "SELECT Fname, Lname, Address, StateOfOrigin, Sex, DegreeObtained, Email, Rank, CourseTaken, Path FROM LecturerBiodata WHERE Email = @p0";
+
+        // Makes the lecturer's row, with a 4x4 PNG photo, and returns its values in column order.
+        static string[] MakeLecturer()
+        {
+            string photo = Path.Combine(Path.GetTempPath(), "lecturer-photo.png");
+            using (var bitmap = new Bitmap(4, 4)) bitmap.Save(photo, ImageFormat.Png);
+            string[] row = { "Ada", "Obi", "12 Nsukka Road", "Lagos", "Female", "M.SC", Email, "SENIOR LECTURER", "General Biology", photo };
+            Db.Execute("DELETE FROM LecturerBiodata WHERE Email = @p0", Email);
+            Db.Execute("INSERT INTO LecturerBiodata (Fname, Lname, Address, StateOfOrigin, Sex, DegreeObtained, Email, Rank, CourseTaken, Path) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)", row);
+            return row;
+        }
+
+        static string[] Fields(Form form, params string[] names)
+        {
+            return names.Select(name => form.Controls.Find(name, true).Single().Text).ToArray();
+        }
+
+        static readonly string[] ModifyFields = { "txtfname", "txtlname", "txtAddress", "cboStates", "cboSex", "cboDegree", "txtEmail", "cboRank", "cbocoursetaken", "txtPath" };
+
+        // Opens modifyDeleteLecturer and retrieves the lecturer, answering the offer to modify with answer.
+        static modifyDeleteLecturer Retrieve(DialogResult answer)
+        {
+            var form = new modifyDeleteLecturer();
+            form.Show();
+            Ui.Find<TextBox>(form, "txtEmail").Text = Email;
+            Assert.Equal(new[] { ("Alert", "Would you like to modify the Data for the Email address " + Email + "?") }, Ui.Click(form, "btnretrieve", answer));
+            return form;
+        }
+
+        [Fact]
+        public void ViewGetDetails_FillsEveryFieldAndThePhoto()
+        {
+            string[] row = MakeLecturer();
+            using (var form = new ViewLecturersBiodata())
+            {
+                form.Show();
+                Ui.Find<TextBox>(form, "txtemail").Text = Email;
+                Assert.Empty(Ui.Click(form, "btnGetDetails"));
+                Assert.Equal(row, Fields(form, "txtFname", "txtLname", "txtAdd", "txtState", "txtSex", "txtdegree", "txtemail", "txtRank", "txtCoursetaken", "txtPath"));
+                Assert.Equal(new Size(4, 4), Ui.Find<PictureBox>(form, "pbox").Image.Size);
+            }
+        }
+
+        [Fact]
+        public void ViewGetDetails_UnknownEmail_SaysSo()
+        {
+            using (var form = new ViewLecturersBiodata())
+            {
+                form.Show();
+                Ui.Find<TextBox>(form, "txtemail").Text = "nobody@unn.example";
+                Assert.Equal(new[] { ("Invalid Email.", "No lecturer with this Email Address, retry") }, Ui.Click(form, "btnGetDetails"));
+                Assert.Equal("", Ui.Find<TextBox>(form, "txtFname").Text);
+            }
+        }
+
+        [Fact]
+        public void ModifyLoad_FillsTheCourseAndStateLists()
+        {
+            using (var form = new modifyDeleteLecturer())
+            {
+                form.Show();
+                var courses = Ui.Find<ComboBox>(form, "cbocoursetaken").Items.Cast<Courses>().ToList();
+                var states = Ui.Find<ComboBox>(form, "cboStates").Items.Cast<State>().ToList();
+                Assert.Equal(19, courses.Count);
+                Assert.Contains(courses, c => c.CourseCode == "CSC 101" && c.CourseTitle == "Introduction to Computer science and Programming");
+                Assert.Equal(37, states.Count);
+                Assert.Equal("Abia", states[0].StateName);
+                Assert.Contains(states, s => s.StateCode == "FC" && s.StateName == "Federal Capital Territory");
+            }
+        }
+
+        [Fact]
+        public void ModifyRetrieve_FillsTheFieldsAndPhoto_AndYesUnlocksThem()
+        {
+            string[] row = MakeLecturer();
+            using (modifyDeleteLecturer form = Retrieve(DialogResult.Yes))
+            {
+                Assert.Equal(row, Fields(form, ModifyFields));
+                Assert.Equal(new Size(4, 4), Ui.Find<PictureBox>(form, "pbox").Image.Size);
+                Assert.True(Ui.Find<TextBox>(form, "txtfname").Enabled);
+                Assert.True(Ui.Find<ComboBox>(form, "cboStates").Enabled);
+                Assert.False(Ui.Find<TextBox>(form, "txtEmail").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ModifyWithYes_WritesTheEditedValues()
+        {
+            string[] row = MakeLecturer();
+            using (modifyDeleteLecturer form = Retrieve(DialogResult.Yes))
+            {
+                Ui.Find<TextBox>(form, "txtAddress").Text = "1 University Road";
+                Ui.Find<ComboBox>(form, "cboRank").Text = "PROFESSOR";
+                Assert.Equal(new[] { ("Alert", "Would you like to modify/delete the Data for Email address " + Email + "?") }, Ui.Click(form, "btnModify", DialogResult.Yes));
+                row[2] = "1 University Road";
+                row[7] = "PROFESSOR";
+                Assert.Equal(row, Db.Rows(Select, Email).Single());
+            }
+        }
+    }
+}
