@@ -72,10 +72,7 @@ namespace SYSTEM_DESIGN
             EleventhSave();
             TwelvthSave();
             ThirteenthSave();
-            // The button disabled here is btn1stsem, which sits outside the tabs and has no Click
-            // handler. btnfirstsemester, the button that raised this event, stays enabled, so a
-            // second click inserts all thirteen rows again.
-            btn1stsem.Enabled = false;
+            btnfirstsemester.Enabled = false;
         }
         /// <summary>
         /// Saves row 1 of the first-semester grid: cbo1, cboCT1 and cboCU1. Rows 2 to 13 repeat

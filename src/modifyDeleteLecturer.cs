@@ -41,6 +41,7 @@ namespace SYSTEM_DESIGN
         private TextBox txtEmail;
         private TextBox txtfname;
         private Button btnModify;
+        private Button btnDelete;
         private TextBox txtlname;
         private TextBox txtPath;
         private Button btnretrieve;
@@ -93,6 +94,7 @@ namespace SYSTEM_DESIGN
                 else
                 {
                     MessageBox.Show("no entry to be deleted", "error");
+                    return;
                 }
             }
             this.txtEmail.Enabled = true;
@@ -185,6 +187,7 @@ namespace SYSTEM_DESIGN
                     this.pbox.Enabled = false;
                     this.btnBrowse.Enabled = false;
                     this.txtPath.Enabled = false;
+                    return;
                 }
                 try
                 {
@@ -421,6 +424,7 @@ namespace SYSTEM_DESIGN
             this.lbldisplay = new Label();
             this.btnBrowse = new Button();
             this.btnModify = new Button();
+            this.btnDelete = new Button();
             this.txtPath = new TextBox();
             this.label10 = new Label();
             this.label8 = new Label();
@@ -474,6 +478,13 @@ namespace SYSTEM_DESIGN
             this.btnModify.Text = "Modify";
             this.btnModify.UseVisualStyleBackColor = true;
             this.btnModify.Click += new EventHandler(this.btnModify_Click);
+            this.btnDelete.Location = new Point(0x24e, 0x19c);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new Size(0x4b, 0x17);
+            this.btnDelete.TabIndex = 0x5a;
+            this.btnDelete.Text = "Delete";
+            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new EventHandler(this.btnDelete_Click);
             this.txtPath.Location = new Point(0x1d0, 0xb5);
             this.txtPath.Name = "txtPath";
             this.txtPath.Size = new Size(0xd7, 20);
@@ -608,6 +619,7 @@ namespace SYSTEM_DESIGN
             base.Controls.Add(this.lbldisplay);
             base.Controls.Add(this.btnBrowse);
             base.Controls.Add(this.btnModify);
+            base.Controls.Add(this.btnDelete);
             base.Controls.Add(this.txtPath);
             base.Controls.Add(this.label10);
             base.Controls.Add(this.cbocoursetaken);

@@ -45,7 +45,7 @@ namespace SYSTEM_DESIGN.Tests
         }
 
         [Fact]
-        public void FirstSemesterSave_WritesThe13GridRows()
+        public void FirstSemesterSave_WritesThe13GridRows_Once()
         {
             CourseRegistration_yr1_ form = Open();
             try
@@ -59,6 +59,7 @@ namespace SYSTEM_DESIGN.Tests
                 Assert.Equal(13, rows.Count);
                 Assert.Contains(new[] { "CSC 101", "Introduction to Computer science and Programming", "3" }, rows);
                 Assert.Contains(rows, r => r[0] == "MAT 101");
+                Assert.False(Ui.Find<Button>(form, "btnfirstsemester").Enabled);
             }
             finally
             {

@@ -111,5 +111,35 @@ namespace SYSTEM_DESIGN.Tests
                 Assert.Equal(row, Db.Rows(Select, Email).Single());
             }
         }
+
+        [Fact]
+        public void ModifyWithNo_WritesNothing()
+        {
+            string[] row = MakeLecturer();
+            using (modifyDeleteLecturer form = Retrieve(DialogResult.Yes))
+            {
+                Ui.Find<TextBox>(form, "txtAddress").Text = "1 University Road";
+                Assert.Equal(new[] { ("Alert", "Would you like to modify/delete the Data for Email address " + Email + "?"), ("alert", "no entry to update") },
+                    Ui.Click(form, "btnModify", DialogResult.No));
+                Assert.Equal(row, Db.Rows(Select, Email).Single());
+            }
+        }
+
+        [Fact]
+        public void DeleteWithYes_RemovesTheRowOnScreen_AndWithNo_KeepsRowAndFields()
+        {
+            string[] row = MakeLecturer();
+            using (modifyDeleteLecturer form = Retrieve(DialogResult.No))
+            {
+                Assert.Equal(new[] { ("Alert", "Are you sure you want to delete this data?"), ("error", "no entry to be deleted") },
+                    Ui.Click(form, "btnDelete", DialogResult.No));
+                Assert.Equal(row, Db.Rows(Select, Email).Single());
+                Assert.Equal(row, Fields(form, ModifyFields));
+
+                Assert.Equal(new[] { ("Alert", "Are you sure you want to delete this data?") }, Ui.Click(form, "btnDelete", DialogResult.Yes));
+                Assert.Empty(Db.Rows(Select, Email));
+                Assert.All(Fields(form, ModifyFields), text => Assert.Equal(" ", text));
+            }
+        }
     }
 }
