@@ -8,7 +8,8 @@ using System.Text;
 using MySqlConnector;
 
 const int TdsPort = 1433;
-string mariaDb = Environment.GetEnvironmentVariable("STANDIN_MARIADB") ?? "Server=127.0.0.1;User ID=standin;Password=standin";
+// The login that stubs/SqlServer/start makes for the stand-in.
+const string mariaDb = "Server=127.0.0.1;User ID=standin;Password=standin";
 
 var browser = new UdpClient(new IPEndPoint(IPAddress.Loopback, 1434));
 new Thread(() =>

@@ -16,12 +16,18 @@ namespace SYSTEM_DESIGN.Tests
         // Makes the lecturer's row, with a 4x4 PNG photo, and returns its values in column order.
         static string[] MakeLecturer()
         {
-            string photo = Path.Combine(Path.GetTempPath(), "lecturer-photo.png");
-            using (var bitmap = new Bitmap(4, 4)) bitmap.Save(photo, ImageFormat.Png);
+            string photo = MakePhoto("lecturer-photo.png", 4);
             string[] row = { "Ada", "Obi", "12 Nsukka Road", "Lagos", "Female", "M.SC", Email, "SENIOR LECTURER", "General Biology", photo };
             Db.Execute("DELETE FROM LecturerBiodata WHERE Email = @p0", Email);
             Db.Execute("INSERT INTO LecturerBiodata (Fname, Lname, Address, StateOfOrigin, Sex, DegreeObtained, Email, Rank, CourseTaken, Path) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)", row);
             return row;
+        }
+
+        static string MakePhoto(string name, int size)
+        {
+            string photo = Path.Combine(Path.GetTempPath(), name);
+            using (var bitmap = new Bitmap(size, size)) bitmap.Save(photo, ImageFormat.Png);
+            return photo;
         }
 
         static string[] Fields(Form form, params string[] names)
@@ -98,16 +104,20 @@ namespace SYSTEM_DESIGN.Tests
         }
 
         [Fact]
-        public void ModifyWithYes_WritesTheEditedValues()
+        public void ModifyWithYes_WritesTheEditedValuesAndTheBrowsedPhoto()
         {
             string[] row = MakeLecturer();
+            string newPhoto = MakePhoto("lecturer-new-photo.png", 8);
             using (modifyDeleteLecturer form = Retrieve(DialogResult.Yes))
             {
+                Assert.Empty(Ui.Click(form, "btnBrowse", newPhoto));
+                Assert.Equal(new Size(8, 8), Ui.Find<PictureBox>(form, "pbox").Image.Size);
                 Ui.Find<TextBox>(form, "txtAddress").Text = "1 University Road";
                 Ui.Find<ComboBox>(form, "cboRank").Text = "PROFESSOR";
                 Assert.Equal(new[] { ("Alert", "Would you like to modify/delete the Data for Email address " + Email + "?") }, Ui.Click(form, "btnModify", DialogResult.Yes));
                 row[2] = "1 University Road";
                 row[7] = "PROFESSOR";
+                row[9] = newPhoto;
                 Assert.Equal(row, Db.Rows(Select, Email).Single());
             }
         }

@@ -9,16 +9,17 @@ using Xunit;
 
 namespace SYSTEM_DESIGN.Tests
 {
-    // Drives the forms as a user does: clicks a button and answers the message boxes it opens.
+    // Drives the forms as a user does: clicks a button and answers the dialogs it opens.
     static class Ui
     {
         // Runs action; each message box that opens meanwhile is answered with the next of answers
-        // (OK once they run out). Returns the texts of those message boxes, in order.
-        public static List<(string Caption, string Text)> Answer(Action action, params DialogResult[] answers)
+        // (OK once they run out), and a file dialog by typing the next answer, a path, as the file
+        // name and clicking Open. Returns the caption and text of each message box, in order.
+        public static List<(string Caption, string Text)> Answer(Action action, params object[] answers)
         {
             var texts = new List<(string, string)>();
             var answered = new HashSet<Form>();
-            var next = new Queue<DialogResult>(answers);
+            var next = new Queue<object>(answers);
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -26,9 +27,16 @@ namespace SYSTEM_DESIGN.Tests
                     foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
                     {
                         FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        if (text == null || !box.Visible || !answered.Add(box)) continue;
+                        bool fileDialog = box.GetType().Name == "DialogForm";
+                        if ((text == null && !fileDialog) || !box.Visible || !answered.Add(box)) continue;
+                        if (fileDialog)
+                        {
+                            box.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)next.Dequeue();
+                            box.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                            continue;
+                        }
                         texts.Add((box.Text, (string)text.GetValue(box)));
-                        box.DialogResult = next.Count > 0 ? next.Dequeue() : DialogResult.OK;
+                        box.DialogResult = next.Count > 0 ? (DialogResult)next.Dequeue() : DialogResult.OK;
                     }
                 };
                 timer.Start();
@@ -37,7 +45,7 @@ namespace SYSTEM_DESIGN.Tests
             return texts;
         }
 
-        public static List<(string Caption, string Text)> Click(Form form, string button, params DialogResult[] answers)
+        public static List<(string Caption, string Text)> Click(Form form, string button, params object[] answers)
         {
             return Answer(() => Find<Button>(form, button).PerformClick(), answers);
         }
