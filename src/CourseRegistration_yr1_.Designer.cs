@@ -306,7 +306,6 @@ namespace SYSTEM_DESIGN
             SetUpComboBox(this.cboCT7, "cboCT7", 82, 246, 121, 52, CourseTitleItems);
             SetUpComboBox(this.cboCT6, "cboCT6", 82, 214, 121, 51, CourseTitleItems);
             SetUpComboBox(this.cboCT5, "cboCT5", 82, 180, 121, 50, CourseTitleItems);
-            this.cboCT4.Items.Add("");
             SetUpComboBox(this.cboCT4, "cboCT4", 82, 148, 121, 49, CourseTitleItems);
             SetUpComboBox(this.cboCT3, "cboCT3", 82, 114, 121, 48, CourseTitleItems);
             SetUpComboBox(this.cboCT2, "cboCT2", 82, 83, 121, 47, CourseTitleItems);

@@ -11,6 +11,10 @@ namespace SYSTEM_DESIGN
         /// This field is not read anywhere in the code shown.
         /// </summary>
         CourseReg reg = new CourseReg();
+        /// <summary>
+        /// Rows written by the second-semester saves of the current SAVE click.
+        /// </summary>
+        int savedRows;
         public CourseRegistration_yr1_()
         {
             InitializeComponent();
@@ -586,7 +590,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -623,7 +627,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -659,7 +663,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -695,7 +699,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -731,7 +735,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -767,7 +771,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -803,7 +807,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -839,7 +843,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -875,7 +879,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -911,7 +915,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -947,7 +951,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -983,7 +987,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 myconnection.Open();
-                mycommand.ExecuteNonQuery();
+                savedRows += mycommand.ExecuteNonQuery();
             }
             catch (FormatException)
             {
@@ -1009,6 +1013,7 @@ namespace SYSTEM_DESIGN
         /// </summary>
         private void btnSecondSemester_Click(object sender, EventArgs e)
         {
+            savedRows = 0;
             SecondsetSave1();
             SecondsetSave2();
             SecondsetSave3();
@@ -1022,12 +1027,14 @@ namespace SYSTEM_DESIGN
             SecondsetSave10();
             SecondsetSave11();
             SecondsetSave12();
-            // This message is shown after all twelve inserts have been attempted, whatever their
-            // outcome. Each SecondsetSave method shows its own error box and returns normally, so
-            // reaching this line does not mean every row was written.
+            // Each SecondsetSave method shows its own error box and returns normally, so a failed
+            // row is told by the count. Then the form stays open with the rows on screen.
+            if (savedRows < 12)
+            {
+                return;
+            }
             MessageBox.Show("message saved successfully", "Information");
-            // Closing the form ends second-semester entry. Any row whose insert failed above has
-            // to be re-entered after the form is opened again.
+            // Closing the form ends second-semester entry.
             Close();
         }
 

@@ -311,10 +311,12 @@ namespace SYSTEM_DESIGN
         private void GetDetails()
         {
             Cursor = Cursors.WaitCursor;
+            string connectionString = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+            SqlConnection dConnection = new SqlConnection(connectionString);
+            string cs = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+            SqlConnection con = new SqlConnection(cs);
             try
             {
-                string connectionString = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-                SqlConnection dConnection = new SqlConnection(connectionString);
                 string selectStatement = "SELECT Fname,Lname, Address,StateOfOrigin , Sex, DegreeObtained, Email ,Rank, CourseTaken,Path FROM LecturerBiodata WHERE Email = @Email";
                 SqlCommand selectCommand = new SqlCommand(selectStatement, dConnection);
                 selectCommand.Parameters.AddWithValue("@Email", txtemail.Text);
@@ -333,11 +335,6 @@ namespace SYSTEM_DESIGN
                     txtPath.Text = sdr["Path"].ToString();
                     txtCoursetaken.Text = sdr["CourseTaken"].ToString();
                     {
-
-
-                        string cs = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-                        SqlConnection con = new SqlConnection(cs);
-
                         SqlCommand cmd = new SqlCommand("SELECT Email,BlobData FROM tblBlob2 WHERE Email = @Email ", con);
 
 
@@ -345,8 +342,14 @@ namespace SYSTEM_DESIGN
 
                         con.Open();
 
-
-
+                        // The photo shown before is let go first, which frees its file, so a path
+                        // that fails to load leaves no other lecturer's photo on screen.
+                        Image image = pbox.Image;
+                        pbox.Image = null;
+                        if (image != null)
+                        {
+                            image.Dispose();
+                        }
                         pbox.Image = Image.FromFile(txtPath.Text);
                         PictureBox pb = new PictureBox();
                         pb.Width = 20;
@@ -373,6 +376,8 @@ namespace SYSTEM_DESIGN
             }
             finally
             {
+                dConnection.Close();
+                con.Close();
                 Cursor = Cursors.Default;
             }
         }

@@ -216,17 +216,17 @@ namespace SYSTEM_DESIGN
         private void btnretrieve_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
+            string str = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+            SqlConnection connection = new SqlConnection(str);
+            string str3 = "Data source=dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+            SqlConnection connection2 = new SqlConnection(str3);
             try
             {
-                string str = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-                SqlConnection connection = new SqlConnection(str);
                 // Results are matched on Email only; if several rows share an address, which one
                 // appears is not fixed by this query.
                 string cmdText = "SELECT Fname,Lname, Address,StateOfOrigin , Sex, DegreeObtained, Email ,Rank, CourseTaken,Path FROM LecturerBiodata WHERE Email = @Email";
                 SqlCommand command = new SqlCommand(cmdText, connection);
                 command.Parameters.AddWithValue("@Email", this.txtEmail.Text);
-                string str3 = "Data source=dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-                SqlConnection connection2 = new SqlConnection(str3);
                 // This second command on tblBlob2 is prepared, but no reader or execute call is
                 // ever made on it.
                 SqlCommand command2 = new SqlCommand("SELECT Email,BlobData FROM tblBlob2 WHERE Email = @Email ", connection2);
@@ -253,8 +253,8 @@ namespace SYSTEM_DESIGN
                     this.btnBrowse.Enabled = false;
                     this.txtPath.Enabled = false;
                 }
-                // When no row matches, the fields keep whatever they held before and no message is
-                // shown.
+                // When no row matches, the fields keep whatever they held before; the message asks
+                // for another address and Retrieve is enabled again.
                 if (reader.Read())
                 {
                     this.cboRank.Text = reader["Rank"].ToString();
@@ -269,8 +269,17 @@ namespace SYSTEM_DESIGN
                     this.cbocoursetaken.Text = reader["CourseTaken"].ToString();
                     connection2.Open();
                     // Image.FromFile keeps the file open until the image is disposed, so the photo
-                    // file stays locked while it is displayed.
-                    this.pbox.Image = Image.FromFile(this.txtPath.Text);
+                    // file stays locked while it is displayed. A stored path to a missing or
+                    // non-image file is reported, and the record stays retrieved, so that browse
+                    // can pick a new photo.
+                    try
+                    {
+                        this.pbox.Image = Image.FromFile(this.txtPath.Text);
+                    }
+                    catch (Exception exception)
+                    {
+                        MessageBox.Show(exception.Message, exception.GetType().ToString());
+                    }
                     PictureBox box2 = new PictureBox();
                     box2.Width = 20;
                     box2.Height = 20;
@@ -321,6 +330,11 @@ namespace SYSTEM_DESIGN
                         this.Exitbtn.Enabled = true;
                     }
                 }
+                else
+                {
+                    MessageBox.Show("No lecturer with this Email Address, retry", "Invalid Email.");
+                    this.btnretrieve.Enabled = true;
+                }
             }
             catch (FormatException)
             {
@@ -329,6 +343,12 @@ namespace SYSTEM_DESIGN
             catch (SqlException exception)
             {
                 MessageBox.Show(exception.Message, exception.GetType().ToString());
+            }
+            finally
+            {
+                connection.Close();
+                connection2.Close();
+                this.Cursor = Cursors.Default;
             }
         }
 
@@ -357,7 +377,7 @@ namespace SYSTEM_DESIGN
 
         /// <summary>
         /// Lets the user pick a photo file, shows it, and stores its path in txtPath. Returns false
-        /// when the dialog is cancelled.
+        /// when the dialog is cancelled or the file is not an image.
         /// </summary>
         public bool displayImage()
         {
@@ -378,10 +398,24 @@ namespace SYSTEM_DESIGN
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 string str = "";
+                // The path is copied into txtPath only once the file has loaded as an image, so the
+                // saved Path always equals the file that was displayed. The photo it replaces is
+                // disposed, which frees its file.
+                Image image = this.pbox.Image;
+                try
+                {
+                    this.pbox.Image = Image.FromFile(dialog.FileName);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Not accepted", "Error");
+                    return false;
+                }
+                if (image != null)
+                {
+                    image.Dispose();
+                }
                 this.txtPath.Text = dialog.FileName;
-                // The path is copied into txtPath first and then read back from it, so the saved
-                // Path always equals the file that was displayed.
-                this.pbox.Image = Image.FromFile(this.txtPath.Text);
                 PictureBox box = new PictureBox();
                 box.Width = 20;
                 box.Height = 20;

@@ -256,7 +256,7 @@ class Session
                 Done(0x11, rows);
             } while (reader.NextResult());
             reader.Close();
-            Done(results ? 0x00 : 0x10, results ? 0 : reader.RecordsAffected);
+            Done(results ? 0x00 : 0x10, results ? 0 : reader.RecordsAffected, results ? 0xC1 : 0x00);
         }
         catch (MySqlException ex)
         {
@@ -279,11 +279,12 @@ class Session
         Token(0xAA, error);
     }
 
-    void Done(int status, long rows)
+    // command is CurCmd, 0xC1 for a SELECT: SqlClient takes no rows affected from a SELECT's DONE.
+    void Done(int status, long rows, int command = 0xC1)
     {
         reply.Add(0xFD);
         reply.AddRange(BitConverter.GetBytes((ushort)status));
-        reply.AddRange(new byte[] { 0xC1, 0x00 });
+        reply.AddRange(BitConverter.GetBytes((ushort)command));
         reply.AddRange(BitConverter.GetBytes(rows));
     }
 

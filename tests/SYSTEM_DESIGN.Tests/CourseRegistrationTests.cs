@@ -83,7 +83,7 @@ namespace SYSTEM_DESIGN.Tests
         }
 
         [Fact]
-        public void SaveThatTheDatabaseRefuses_ShowsTheSqlExceptionInAMessageBox()
+        public void SaveThatTheDatabaseRefuses_ShowsTheSqlExceptionInAMessageBox_AndReportsNoSuccess()
         {
             CourseRegistration_yr1_ form = Open();
             try
@@ -93,6 +93,12 @@ namespace SYSTEM_DESIGN.Tests
                 Assert.Equal("System.Data.SqlClient.SqlException", caption);
                 Assert.StartsWith("Data too long for column 'CourseCode'", text);
                 Assert.Equal(12, Saved().Count);
+
+                Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Ui.Find<ComboBox>(form, "cboCC1").Text = new string('X', 300);
+                Assert.Equal("System.Data.SqlClient.SqlException", Assert.Single(Ui.Click(form, "btnSecondSemester")).Caption);
+                Assert.Equal(12 + 11, Saved().Count);
+                Assert.False(form.IsDisposed);
             }
             finally
             {

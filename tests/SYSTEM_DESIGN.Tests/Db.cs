@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 
 namespace SYSTEM_DESIGN.Tests
@@ -31,6 +33,15 @@ namespace SYSTEM_DESIGN.Tests
                 connection.Open();
                 command.ExecuteNonQuery();
             }
+        }
+
+        // The connections to the server that this process holds in use: the pool's idle ones are
+        // closed first, so a connection the program never closed is what stays counted.
+        public static int ConnectionsInUse()
+        {
+            SqlConnection.ClearAllPools();
+            return File.ReadAllLines("/proc/net/tcp").Skip(1).Select(line => line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                .Count(fields => fields[2].EndsWith(":0599") && fields[3] == "01");
         }
 
         static SqlCommand Command(string sql, string[] values, SqlConnection connection)

@@ -62,14 +62,16 @@ namespace SYSTEM_DESIGN.Tests
         }
 
         [Fact]
-        public void ViewGetDetails_UnknownEmail_SaysSo()
+        public void ViewGetDetails_UnknownEmail_SaysSo_AndReleasesItsConnection()
         {
             using (var form = new ViewLecturersBiodata())
             {
                 form.Show();
+                int inUse = Db.ConnectionsInUse();
                 Ui.Find<TextBox>(form, "txtemail").Text = "nobody@unn.example";
                 Assert.Equal(new[] { ("Invalid Email.", "No lecturer with this Email Address, retry") }, Ui.Click(form, "btnGetDetails"));
                 Assert.Equal("", Ui.Find<TextBox>(form, "txtFname").Text);
+                Assert.Equal(inUse, Db.ConnectionsInUse());
             }
         }
 
@@ -100,6 +102,50 @@ namespace SYSTEM_DESIGN.Tests
                 Assert.True(Ui.Find<TextBox>(form, "txtfname").Enabled);
                 Assert.True(Ui.Find<ComboBox>(form, "cboStates").Enabled);
                 Assert.False(Ui.Find<TextBox>(form, "txtEmail").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ModifyRetrieve_UnknownEmail_SaysSo_ReleasesItsConnection_AndLetsTheUserRetry()
+        {
+            string[] row = MakeLecturer();
+            using (var form = new modifyDeleteLecturer())
+            {
+                form.Show();
+                int inUse = Db.ConnectionsInUse();
+                Ui.Find<TextBox>(form, "txtEmail").Text = "nobody@unn.example";
+                Assert.Equal(new[] { ("Invalid Email.", "No lecturer with this Email Address, retry") }, Ui.Click(form, "btnretrieve"));
+                Assert.Equal(inUse, Db.ConnectionsInUse());
+                Assert.Equal(Cursors.Default, form.Cursor);
+
+                Ui.Find<TextBox>(form, "txtEmail").Text = Email;
+                Assert.Equal(new[] { ("Alert", "Would you like to modify the Data for the Email address " + Email + "?") }, Ui.Click(form, "btnretrieve", DialogResult.Yes));
+                Assert.Equal(row, Fields(form, ModifyFields));
+            }
+        }
+
+        [Fact]
+        public void ModifyRetrieve_PhotoThatWontLoad_SaysSo_AndBrowseTakesOnlyAnImage()
+        {
+            string[] row = MakeLecturer();
+            row[9] = Path.Combine(Path.GetTempPath(), "lecturer-missing-photo.png");
+            Db.Execute("UPDATE LecturerBiodata SET Path = @p0 WHERE Email = @p1", row[9], Email);
+            string notAnImage = Path.Combine(Path.GetTempPath(), "lecturer-photo.txt");
+            File.WriteAllText(notAnImage, "not an image");
+            var form = new modifyDeleteLecturer();
+            form.Show();
+            using (form)
+            {
+                Ui.Find<TextBox>(form, "txtEmail").Text = Email;
+                Assert.Equal(new[] { ("System.IO.FileNotFoundException", row[9]), ("Alert", "Would you like to modify the Data for the Email address " + Email + "?") },
+                    Ui.Click(form, "btnretrieve", DialogResult.OK, DialogResult.Yes));
+                Assert.Equal(row, Fields(form, ModifyFields));
+
+                Assert.Equal(new[] { ("Error", "Not accepted") }, Ui.Click(form, "btnBrowse", notAnImage));
+                Assert.Equal(row[9], Ui.Find<TextBox>(form, "txtPath").Text);
+                string photo = MakePhoto("lecturer-new-photo.png", 8);
+                Assert.Empty(Ui.Click(form, "btnBrowse", photo));
+                Assert.Equal(photo, Ui.Find<TextBox>(form, "txtPath").Text);
             }
         }
 
