@@ -65,8 +65,8 @@ namespace SYSTEM_DESIGN
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            string str = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-            SqlConnection connection = new SqlConnection(str);
+            string connectionString = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+            SqlConnection connection = new SqlConnection(connectionString);
             // Every column is in the WHERE clause, so a row is removed only if all ten fields
             // equal the stored values exactly, including the photo path. One edited field means
             // zero rows match, and no error is raised.
@@ -141,8 +141,8 @@ namespace SYSTEM_DESIGN
             // The update runs only when every field checked by IsValidData has text.
             if (this.IsValidData())
             {
-                string str = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-                SqlConnection connection = new SqlConnection(str);
+                string connectionString = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+                SqlConnection connection = new SqlConnection(connectionString);
                 // Email is both set and used as the key. Because txtEmail is disabled while
                 // editing, the key stays the address that was loaded, and setting Email to itself
                 // leaves it unchanged.
@@ -216,10 +216,10 @@ namespace SYSTEM_DESIGN
         private void btnretrieve_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            string str = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-            SqlConnection connection = new SqlConnection(str);
-            string str3 = "Data source=dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
-            SqlConnection connection2 = new SqlConnection(str3);
+            string connectionString = "Data source= dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+            SqlConnection connection = new SqlConnection(connectionString);
+            string blobConnectionString = "Data source=dbserver.example\\SQLEXPRESS;Initial Catalog = SystemDesignDB ;Integrated Security=True";
+            SqlConnection blobConnection = new SqlConnection(blobConnectionString);
             try
             {
                 // Results are matched on Email only; if several rows share an address, which one
@@ -229,8 +229,8 @@ namespace SYSTEM_DESIGN
                 command.Parameters.AddWithValue("@Email", this.txtEmail.Text);
                 // This second command on tblBlob2 is prepared, but no reader or execute call is
                 // ever made on it.
-                SqlCommand command2 = new SqlCommand("SELECT Email,BlobData FROM tblBlob2 WHERE Email = @Email ", connection2);
-                command2.Parameters.AddWithValue("@Email", this.txtEmail.Text);
+                SqlCommand blobCommand = new SqlCommand("SELECT Email,BlobData FROM tblBlob2 WHERE Email = @Email ", blobConnection);
+                blobCommand.Parameters.AddWithValue("@Email", this.txtEmail.Text);
                 connection.Open();
                 // SingleRow tells the provider only the first matching row is wanted, so any
                 // duplicates are ignored.
@@ -267,7 +267,7 @@ namespace SYSTEM_DESIGN
                     this.cboStates.Text = reader["StateOfOrigin"].ToString();
                     this.txtPath.Text = reader["Path"].ToString();
                     this.cbocoursetaken.Text = reader["CourseTaken"].ToString();
-                    connection2.Open();
+                    blobConnection.Open();
                     // Image.FromFile keeps the file open until the image is disposed, so the photo
                     // file stays locked while it is displayed. A stored path to a missing or
                     // non-image file is reported, and the record stays retrieved, so that browse
@@ -280,15 +280,15 @@ namespace SYSTEM_DESIGN
                     {
                         MessageBox.Show(exception.Message, exception.GetType().ToString());
                     }
-                    PictureBox box2 = new PictureBox();
-                    box2.Width = 20;
-                    box2.Height = 20;
+                    PictureBox pb = new PictureBox();
+                    pb.Width = 20;
+                    pb.Height = 20;
                     // Zoom replaces the designer's AutoSize and scales the photo to fit the
                     // 154×146 box while keeping its aspect ratio. A 600×600 image is
                     // drawn at 146×146.
                     this.pbox.SizeMode = PictureBoxSizeMode.Zoom;
                     connection.Close();
-                    connection2.Close();
+                    blobConnection.Close();
 
                     // This is a second confirmation after the record loads; answering No leaves
                     // only Exit usable.
@@ -347,7 +347,7 @@ namespace SYSTEM_DESIGN
             finally
             {
                 connection.Close();
-                connection2.Close();
+                blobConnection.Close();
                 this.Cursor = Cursors.Default;
             }
         }
@@ -397,7 +397,6 @@ namespace SYSTEM_DESIGN
             dialog.ShowReadOnly = true;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                string str = "";
                 // The path is copied into txtPath only once the file has loaded as an image, so the
                 // saved Path always equals the file that was displayed. The photo it replaces is
                 // disposed, which frees its file.
@@ -416,16 +415,15 @@ namespace SYSTEM_DESIGN
                     image.Dispose();
                 }
                 this.txtPath.Text = dialog.FileName;
-                PictureBox box = new PictureBox();
-                box.Width = 20;
-                box.Height = 20;
+                PictureBox pb = new PictureBox();
+                pb.Width = 20;
+                pb.Height = 20;
                 this.pbox.SizeMode = PictureBoxSizeMode.Zoom;
                 // Browse is turned off after one successful pick; another pick needs a fresh
                 // retrieve or modify confirmation to re-enable it.
                 this.btnBrowse.Enabled = false;
-                str = str + "pictureformat accepted\nand Satisfactory";
                 this.lbldisplay.Visible = true;
-                this.lbldisplay.Text = str.ToString();
+                this.lbldisplay.Text = "pictureformat accepted\nand Satisfactory";
                 this.btnBrowse.Enabled = false;
                 return true;
             }
@@ -602,8 +600,7 @@ namespace SYSTEM_DESIGN
             this.label1.TabIndex = 61;
             this.label1.Text = "FIRST NAME";
             this.cboRank.FormattingEnabled = true;
-            object[] items = new object[] { "LECTURER1", "LECTURER2", "SENIOR LECTURER", "ASSISTANT LECTURER", "PROFESSOR", "CHIEF DATA PROCESSING OFFICER", "PRINCIPAL SYSTEMS ANALYST" };
-            this.cboRank.Items.AddRange(items);
+            this.cboRank.Items.AddRange(new object[] { "LECTURER1", "LECTURER2", "SENIOR LECTURER", "ASSISTANT LECTURER", "PROFESSOR", "CHIEF DATA PROCESSING OFFICER", "PRINCIPAL SYSTEMS ANALYST" });
             this.cboRank.Location = new Point(90, 323);
             this.cboRank.Name = "cboRank";
             this.cboRank.Size = new Size(152, 21);
@@ -614,15 +611,13 @@ namespace SYSTEM_DESIGN
             this.cbocoursetaken.Size = new Size(152, 21);
             this.cbocoursetaken.TabIndex = 76;
             this.cboSex.FormattingEnabled = true;
-            object[] objArray2 = new object[] { "", "Male", "Female" };
-            this.cboSex.Items.AddRange(objArray2);
+            this.cboSex.Items.AddRange(new object[] { "", "Male", "Female" });
             this.cboSex.Location = new Point(115, 217);
             this.cboSex.Name = "cboSex";
             this.cboSex.Size = new Size(121, 21);
             this.cboSex.TabIndex = 86;
             this.cboDegree.FormattingEnabled = true;
-            object[] objArray3 = new object[] { "", "B.SC", "BCIS", "M.SC", "P.HD", "MBA" };
-            this.cboDegree.Items.AddRange(objArray3);
+            this.cboDegree.Items.AddRange(new object[] { "", "B.SC", "BCIS", "M.SC", "P.HD", "MBA" });
             this.cboDegree.Location = new Point(119, 271);
             this.cboDegree.Name = "cboDegree";
             this.cboDegree.Size = new Size(121, 21);
@@ -727,8 +722,7 @@ namespace SYSTEM_DESIGN
                 // The state list is bound by StateName for display and StateCode as the value. The
                 // text written to the database, however, is cboStates.Text, which is the displayed
                 // name.
-                List<State> stateList = new List<State>();
-                stateList = StateDB.GetStateList();
+                List<State> stateList = StateDB.GetStateList();
                 this.cboStates.DataSource = stateList;
                 this.cboStates.DisplayMember = "StateName";
                 this.cboStates.ValueMember = "StateCode";
@@ -750,7 +744,7 @@ namespace SYSTEM_DESIGN
         /// </summary>
         private bool IsValidData()
         {
-            return (((((((((Validator.IsPresent(this.txtfname) && Validator.IsPresent(this.txtlname)) && (Validator.IsPresent(this.txtAddress) && Validator.IsPresent(this.cboStates))) && (Validator.IsPresent(this.txtAddress) && Validator.IsPresent(this.cboSex))) && Validator.IsPresent(this.cbocoursetaken)) && Validator.IsPresent(this.cboDegree)) && Validator.IsPresent(this.cboRank)) && Validator.IsPresent(this.txtPath))));
+            return Validator.IsPresent(this.txtfname) && Validator.IsPresent(this.txtlname) && Validator.IsPresent(this.txtAddress) && Validator.IsPresent(this.cboStates) && Validator.IsPresent(this.txtAddress) && Validator.IsPresent(this.cboSex) && Validator.IsPresent(this.cbocoursetaken) && Validator.IsPresent(this.cboDegree) && Validator.IsPresent(this.cboRank) && Validator.IsPresent(this.txtPath);
         }
     }
 }
