@@ -192,7 +192,7 @@ namespace SYSTEM_DESIGN
             this.btnActivate2.TabIndex = 8;
             this.btnActivate2.Text = "Activate";
             this.btnActivate2.UseVisualStyleBackColor = true;
-            this.btnActivate2.Click += new System.EventHandler(this.button2_Click);
+            this.btnActivate2.Click += new System.EventHandler(this.btnActivate2_Click);
             // 
             // btnfirstsemester
             // 

@@ -30,10 +30,7 @@ namespace SYSTEM_DESIGN
             try
             {
                 // Call The Database 
-                List<CourseReg> ListReg = new List<CourseReg>();
-                // GetRegNos replaces the empty list created on the line above, so that list is
-                // discarded unused.
-                ListReg = CourseRegDB.GetRegNos();
+                List<CourseReg> ListReg = CourseRegDB.GetRegNos();
                 // Setting DataSource before DisplayMember and ValueMember causes the binding to
                 // refresh when each member is set. The box shows RegNo, and SelectedValue holds
                 // Department.
@@ -44,8 +41,7 @@ namespace SYSTEM_DESIGN
                 // cboReg2 gets a second, separate list from a second GetRegNos call, so the
                 // database is read twice. Sharing one list would tie both boxes to one binding
                 // position, and picking a number on one tab would move the selection on the other.
-                List<CourseReg> Reglist = new List<CourseReg>();
-                Reglist = CourseRegDB.GetRegNos();
+                List<CourseReg> Reglist = CourseRegDB.GetRegNos();
                 cboReg2.DataSource = Reglist;
                 cboReg2.DisplayMember = "RegNo";
                 cboReg2.ValueMember = "Department";
@@ -1039,10 +1035,10 @@ namespace SYSTEM_DESIGN
         }
 
         /// <summary>
-        /// Wired to btnActivate2, labelled "Activate". Clicking it disables cboRegno, which locks
+        /// btnActivate2, labelled "Activate". Clicking it disables cboRegno, which locks
         /// the chosen registration number on the first tab. Nothing shown enables the box again.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnActivate2_Click(object sender, EventArgs e)
         {
             cboRegno.Enabled = false;
         }

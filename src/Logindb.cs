@@ -29,10 +29,10 @@ namespace SYSTEM_DESIGN
                     return usrlogin;
 
                 }
-                stdloginpage std = new stdloginpage();
-                std.Close();
-                HomePage g = new HomePage();
-                g.Close();
+                stdloginpage loginPage = new stdloginpage();
+                loginPage.Close();
+                HomePage homePage = new HomePage();
+                homePage.Close();
                 return null;
 
 
